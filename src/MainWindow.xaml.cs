@@ -1,0 +1,81 @@
+using System;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BlueFlame
+{
+	/// <summary>
+	/// Interaction logic for MainWindow.xaml
+	/// </summary>
+	public partial class MainWindow : Window
+	{
+		public MainWindow()
+		{
+			this.InitializeComponent();
+		}
+
+        /// <summary>
+        /// AuthAsync is not awaited, so this handler returns at once and each further click starts
+        /// another login sequence alongside it.
+        /// </summary>
+        private async void button_Click(object sender, RoutedEventArgs e)
+        {
+            var win2 = new Loading();
+            var win3 = new Launcher();
+            var win1 = new Authentication();
+            AuthAsync();
+
+
+        }
+        /// <summary>
+        /// Four 2000 ms waits give at least 8 s in total, plus the time taken to dismiss four
+        /// message boxes, ending with Launcher open.
+        /// </summary>
+        private async Task AuthAsync()
+        {
+            var win2 = new Loading();
+            var win3 = new Launcher();
+            var win1 = new Authentication();
+
+            MessageBox.Show("Logging in");
+            win1.Show();
+            await Task.Delay(2000);
+            win1.Hide();
+            MessageBox.Show("Running Auth 2 check");
+            MessageBox.Show("Custome Game Launchers are down, Other tabs are still usable");
+            await Task.Delay(2000);
+            MessageBox.Show("Success Prepairing Launcher");
+            win1.Close();
+            await Task.Delay(2000);
+            win3.Show();
+             // Loading is shown after Launcher and closed 2000 ms later, while Launcher stays
+             // open.
+             win2.Show();
+            await Task.Delay(2000);
+            win2.Close();
+
+        }
+
+        private void textBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+
+        }
+
+        private void textBox_TextChanged_1(object sender, TextChangedEventArgs e)
+        {
+
+        }
+
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show("This Launcher was made be Studio One, Graphics were made by Artist Two, Code by Team Three Network");
+        }
+
+        private void button2_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show("This Feature is going to be added in a future update NO~ 4.02");
+
+        }
+    }
+}
