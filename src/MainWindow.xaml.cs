@@ -16,15 +16,21 @@ namespace BlueFlame
 		}
 
         /// <summary>
-        /// AuthAsync is not awaited, so this handler returns at once and each further click starts
-        /// another login sequence alongside it.
+        /// The Login button stays disabled while AuthAsync runs, so a further click cannot start
+        /// a second login sequence alongside it.
         /// </summary>
         private async void button_Click(object sender, RoutedEventArgs e)
         {
             var win2 = new Loading();
             var win3 = new Launcher();
             var win1 = new Authentication();
-            AuthAsync();
+            // Never shown: closed at once so they don't keep the application running.
+            win2.Close();
+            win3.Close();
+            win1.Close();
+            button.IsEnabled = false;
+            await AuthAsync();
+            button.IsEnabled = true;
 
 
         }
