@@ -29,13 +29,13 @@ namespace BlueFlame
             MessageBox.Show("Launching");
             var win2 = new Loading();
             var win3 = new Launcher();
-            var win1 = new Authentication();
+            var authentication = new Authentication();
             var win4 = new MainWindow();
-            win1.Show();
+            authentication.Show();
             // Keeps the Authentication window up for 2000 ms; awaiting instead of blocking leaves
             // the UI thread responsive meanwhile.
             await Task.Delay(2000);
-            win1.Close();
+            authentication.Close();
         }
 
         /// <summary>

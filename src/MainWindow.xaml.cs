@@ -21,13 +21,13 @@ namespace BlueFlame
         /// </summary>
         private async void button_Click(object sender, RoutedEventArgs e)
         {
-            var win2 = new Loading();
-            var win3 = new Launcher();
-            var win1 = new Authentication();
+            var loading = new Loading();
+            var launcher = new Launcher();
+            var authentication = new Authentication();
             // Never shown: closed at once so they don't keep the application running.
-            win2.Close();
-            win3.Close();
-            win1.Close();
+            loading.Close();
+            launcher.Close();
+            authentication.Close();
             button.IsEnabled = false;
             await AuthAsync();
             button.IsEnabled = true;
@@ -40,26 +40,26 @@ namespace BlueFlame
         /// </summary>
         private async Task AuthAsync()
         {
-            var win2 = new Loading();
-            var win3 = new Launcher();
-            var win1 = new Authentication();
+            var loading = new Loading();
+            var launcher = new Launcher();
+            var authentication = new Authentication();
 
             MessageBox.Show("Logging in");
-            win1.Show();
+            authentication.Show();
             await Task.Delay(2000);
-            win1.Hide();
+            authentication.Hide();
             MessageBox.Show("Running Auth 2 check");
             MessageBox.Show("Custome Game Launchers are down, Other tabs are still usable");
             await Task.Delay(2000);
             MessageBox.Show("Success Prepairing Launcher");
-            win1.Close();
+            authentication.Close();
             await Task.Delay(2000);
-            win3.Show();
+            launcher.Show();
              // Loading is shown after Launcher and closed 2000 ms later, while Launcher stays
              // open.
-             win2.Show();
+             loading.Show();
             await Task.Delay(2000);
-            win2.Close();
+            loading.Close();
 
         }
 
